@@ -64,6 +64,16 @@ namespace JohnTrotAlg
         /// </summary>
         public static double Seconds;
 
+        /// <summary>
+        /// Перестановка
+        /// </summary>
+        public static IndexedIntArray P; // Перестановка
+
+        /// <summary>
+        /// Направление смены каждого элемента: -1 влево, 1 вправо
+        /// </summary>
+        public static IndexedIntArray D; // Направление смены каждого элемента
+
         public static bool IsInitialized;
 
         public static void DoNothing()
@@ -197,6 +207,11 @@ namespace JohnTrotAlg
     /// </summary>
     public sealed partial class IndexedIntArray : IEnumerable<int>
     {
+        /// <summary>
+        /// Элементы массива с индексами от 0
+        /// </summary>
+        public int[] NullBasedArray;
+
         [IndexerName("index")]
         internal int this[int param]
         {
