@@ -185,12 +185,12 @@ namespace JohnTrotAlg
         {
             // Creates each array only when it is absent, so calling this again keeps the existing
             // contents.
-            if (P == null)
+            if (P is null)
             {
                 P = new IndexedIntArray();
             }
 
-            if (D == null)
+            if (D is null)
             {
                 D = new IndexedIntArray();
             }
