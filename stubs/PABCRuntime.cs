@@ -27,7 +27,7 @@ namespace PABCSystem
         }
 
         /// <summary>
-        /// Whole milliseconds since the program started.
+        /// Whole milliseconds since __InitModule__ started the runtime.
         /// </summary>
         public static int Milliseconds()
         {

@@ -19,11 +19,11 @@ public class ProgramTests
             Console.SetOut(standardOutput);
         }
 
-        Assert.Matches(@"\A\d+\.\d{2}\r?\n\z", output.ToString());
-        Assert.Equal(new[] { 12, 2, 1, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 }, JohnTrotAlg.JohnTrotAlg.P.NullBasedArray);
-
         var p = JohnTrotAlg.JohnTrotAlg.P;
         var d = JohnTrotAlg.JohnTrotAlg.D;
+        Assert.Matches(@"\A\d+\.\d{2}\r?\n\z", output.ToString());
+        Assert.Equal(new[] { 12, 2, 1, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 }, p.NullBasedArray);
+
         var pSlots = (int[])p.NullBasedArray.Clone();
         var dSlots = (int[])d.NullBasedArray.Clone();
         JohnTrotAlg.JohnTrotAlg.InitializeRuntime();
