@@ -185,12 +185,12 @@ namespace JohnTrotAlg
         {
             // Creates each array only when it is absent, so calling this again keeps the existing
             // contents.
-            if (P is null)
+            if (P == null)
             {
                 P = new IndexedIntArray();
             }
 
-            if (D is null)
+            if (D == null)
             {
                 D = new IndexedIntArray();
             }
@@ -243,11 +243,14 @@ namespace JohnTrotAlg
         }
 
         /// <summary>
-        /// Compares element by element over all 13 slots; a null operand throws because no null
-        /// check is made.
+        /// Compares element by element over all 13 slots; a null operand equals only null.
         /// </summary>
         public static bool operator == (IndexedIntArray a, IndexedIntArray b)
         {
+            if (a is null || b is null)
+            {
+                return a is null && b is null;
+            }
             for (var i = 0; i < 11 - 0 + 2; i++) 
             {
                 if (!(a.NullBasedArray[i] == b.NullBasedArray[i]))
@@ -263,6 +266,10 @@ namespace JohnTrotAlg
         /// </summary>
         public static bool operator != (IndexedIntArray a, IndexedIntArray b)
         {
+            if (a is null || b is null)
+            {
+                return !(a is null && b is null);
+            }
             for (var i = 0; i < 11 - 0 + 2; i++) 
             {
                 if (!(a.NullBasedArray[i] == b.NullBasedArray[i]))

@@ -16,6 +16,8 @@ public class IndexedIntArrayTests
         Assert.Equal<int>(original, clone);
         Assert.True(clone == original);
         Assert.False(clone != original);
+        Assert.False(clone == null);
+        Assert.True(clone != null);
 
         clone.NullBasedArray[12] = 0;
         Assert.False(clone == original);
