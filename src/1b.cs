@@ -95,8 +95,7 @@ namespace JohnTrotAlg
 
         public static void RunSort()
         {
-            int V2 = ElementCount;//V2 - Количество элементов в перестановке
-            for (CurrentIndex = 1; CurrentIndex <= V2; CurrentIndex++) //Начало цикла #1. Цикл до количества элементов
+            for (CurrentIndex = 1; CurrentIndex <= ElementCount; CurrentIndex++) //Начало цикла #1. Цикл до количества элементов
             {
                 // Starts from the identity 1..N with every element pointing left, which makes N
                 // mobile first.
@@ -104,18 +103,17 @@ namespace JohnTrotAlg
                 D[CurrentIndex] = -1; //D - направление смены. -1 означает влево
             } //Конец цикла #1. Цикл до количества элементов 
             //[0],[N+1] - Сентинелы равные N+1
-            P[0] = V2 + 1; //Сентинел 1 присвоить V2 + 1
+            P[0] = ElementCount + 1; //Сентинел 1 присвоить N + 1
             // The sentinels hold N+1, larger than every real value, so an element at either end
             // that points outward is never mobile and P[CurrentIndex + D[CurrentIndex]] never
             // leaves the array. Example: N=11 gives P[0] = P[12] = 12.
-            P[V2 + 1] = V2 + 1; //Сентинел 2 присвоить V2 + 1
+            P[ElementCount + 1] = ElementCount + 1; //Сентинел 2 присвоить N + 1
             while (true) //Начало цикла #2
             {
                 // Id stays -1 until some element is found mobile; -1 then means no element can
                 // move, which ends the enumeration.
                 Id = -1; //Id - изначально присваиваем -1
-                var V3 = V2; //V3 = N
-                for (CurrentIndex = 1; CurrentIndex <= V3; CurrentIndex++) //Начало цикла #3. Цикл до количества перестановки
+                for (CurrentIndex = 1; CurrentIndex <= ElementCount; CurrentIndex++) //Начало цикла #3. Цикл до количества перестановки
                 {
                     //Условие #1. Id - меньше нуля 
                     if (Id == -1) //Если еще нет мобильных элементов
@@ -139,10 +137,9 @@ namespace JohnTrotAlg
                     break; //Если достигли, то завершаем цикл #2
                 } 
                 //Проверка элементов, которые больше чем наибольший мобильный
-                var V4 = V2; //V4 = N
                 //Переворачиваем все элементы, большие наибольшего мобильного 
                 //На противоположное направление.
-                for (CurrentIndex = 1; CurrentIndex <= V4; CurrentIndex++) //Начало цикла #4. Цикл до количества перестановки
+                for (CurrentIndex = 1; CurrentIndex <= ElementCount; CurrentIndex++) //Начало цикла #4. Цикл до количества перестановки
                 {
                     // Only values strictly larger than the moved element change direction; the
                     // moved element and smaller ones keep theirs.
