@@ -214,13 +214,12 @@ namespace JohnTrotAlg
         {
             get
             {
-                // Subtracting 0 means the index is used as given; index 0 is a real slot that
-                // holds a sentinel.
-                return this.NullBasedArray[param - 0];
+                // The index is used as given; index 0 is a real slot that holds a sentinel.
+                return this.NullBasedArray[param];
             }
             set
             {
-                NullBasedArray[param - 0] = value;
+                NullBasedArray[param] = value;
             }
         }
 
@@ -228,14 +227,14 @@ namespace JohnTrotAlg
         {
             // Indices 0..N+1 for N=11 give 13 slots: 1..11 for the permutation and 0 and 12 for
             // the sentinels.
-            NullBasedArray = new int[11 - 0 + 2];
+            NullBasedArray = new int[JohnTrotAlg.ElementCount + 2];
         }
 
         public IndexedIntArray Clone()
         {
             var result = new IndexedIntArray();
             // Copies all 13 slots, sentinels included, into a fresh array.
-            System.Array.Copy(this.NullBasedArray, result.NullBasedArray, 11 - 0 + 2);
+            System.Array.Copy(this.NullBasedArray, result.NullBasedArray, JohnTrotAlg.ElementCount + 2);
             return result;
         }
 
@@ -248,7 +247,7 @@ namespace JohnTrotAlg
             {
                 return a is null && b is null;
             }
-            for (var i = 0; i < 11 - 0 + 2; i++) 
+            for (var i = 0; i < JohnTrotAlg.ElementCount + 2; i++) 
             {
                 if (!(a.NullBasedArray[i] == b.NullBasedArray[i]))
                 {
@@ -267,7 +266,7 @@ namespace JohnTrotAlg
             {
                 return !(a is null && b is null);
             }
-            for (var i = 0; i < 11 - 0 + 2; i++) 
+            for (var i = 0; i < JohnTrotAlg.ElementCount + 2; i++) 
             {
                 if (!(a.NullBasedArray[i] == b.NullBasedArray[i]))
                 {
