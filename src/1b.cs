@@ -278,7 +278,7 @@ namespace JohnTrotAlg
 
         public IEnumerator GetEnumerator()
         {
-            return ((IEnumerable)NullBasedArray).GetEnumerator();
+            return NullBasedArray.GetEnumerator();
         }
 
         IEnumerator<int> IEnumerable<int>.GetEnumerator()
