@@ -86,11 +86,11 @@ namespace JohnTrotAlg
         /// </summary>
         public static void SWAP(ref int A, ref int B)
         {
-            //V1 - Начальзначение
-            var V1 = A; //Присваиваем A
+            //temp - Начальзначение
+            var temp = A; //Присваиваем A
             //V2 - Конечное значение
             A = B; //Меняем B 
-            B = V1; //Возвращаем первоначальное значение A
+            B = temp; //Возвращаем первоначальное значение A
         }
 
         public static void RunSort()
